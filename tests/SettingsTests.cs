@@ -1,11 +1,16 @@
 using System;
+using System.Configuration;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using My;
 using Xunit;
 
 public class SettingsTests
 {
+    // Mono keeps user.config under XDG_DATA_HOME: the runs of each test get a folder of their own.
+    public SettingsTests() => Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
+
     // One start of the program, App.exe with its App.exe.config in a domain of its own;
     // gives what its settings held when its window was shown.
     static (string lang, string u_home, bool grid) Run(bool save)
@@ -52,6 +57,7 @@ public class SettingsTests
         var first = Run(save: true);
         var second = Run(save: true);
         Assert.Equal(first.lang == "de" ? "fr" : "de", second.lang);
+        Assert.Equal(typeof(MySettings).GetProperty("u_home").GetCustomAttribute<DefaultSettingValueAttribute>().Value, second.u_home);
         Assert.True(second.grid);
     }
 
