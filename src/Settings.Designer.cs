@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace My
@@ -17,7 +15,7 @@ namespace My
     {
         private static bool addedHandler;
         private static readonly MySettings defaultInstance = (MySettings)Synchronized(new MySettings());
-        private static readonly object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static readonly object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Advanced)]
         private static void AutoSaveSettings(object sender, EventArgs e)
@@ -41,7 +39,7 @@ namespace My
                     {
                         if (!addedHandler)
                         {
-                            MyProject.Application.Shutdown += new ShutdownEventHandler(AutoSaveSettings);
+                            MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
                     }
