@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -32,20 +31,13 @@ namespace My
             {
                 if (!addedHandler)
                 {
-                    object b = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(b);
-                    Monitor.Enter(b);
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        Monitor.Exit(b);
                     }
                 }
                 return defaultInstance;
